@@ -19,8 +19,7 @@ namespace JalnoNor
 			// Destination is MailRootDirectory\Users\AdminUserName.
 			string destDirectory = String.Format("{0}\\Users\\{1}", args[1], args[3]);
 			// The plugin's code becomes the process exit code; usage errors return 1.
-			int result = IMAILPlugin.IMAILPlugin.ExportImportMailbox(srcDirectory, destDirectory);
-			return result;
+			return IMAILPlugin.IMAILPlugin.ExportImportMailbox(srcDirectory, destDirectory);
 		}
 	}
 }
